@@ -17,6 +17,7 @@ namespace cyteTra.Security.Null
 		{
 			IIdentity identity=null;
 			counter++;		
+			id=counter;
 			identity=new NullIdentity(counter, userName);
 			return identity;
 		}

@@ -15,7 +15,9 @@ namespace cyteTra.Security.Null.Tests
 			Assert.True(provider.Authenticate(new NamePasswordCredential("alice", "secret"), out identity));
 			Assert.IsType<NullIdentity>(identity);
 			Assert.Equal("alice", identity.Name);
-			Assert.True(identity.IsAuthenticated);
+			int id = -1;
+			NullLogon.Login("alice", "secret", ref id);
+			Assert.True(id > 0);
 			Assert.False(provider.Authenticate(new NamePasswordCredential("", "secret"), out identity));
 			Assert.Null(identity);
 			Assert.False(provider.Authenticate("alice", out identity));

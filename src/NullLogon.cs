@@ -15,11 +15,9 @@ namespace cyteTra.Security.Null
 
 		public static IIdentity Login(String userName, String password, ref int id)
 		{
-			IIdentity identity=null;
 			counter++;		
 			id=counter;
-			identity=new NullIdentity(counter, userName);
-			return identity;
+			return new NullIdentity(counter, userName);
 		}
 	}
 }

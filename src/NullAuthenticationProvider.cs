@@ -24,7 +24,7 @@ namespace cyteTra.Security.Null
 			{
 				SecurityAuthenticationCheckEvent.Fire(namePasswordCredential.Name);
 				identity = NullLogon.Login(namePasswordCredential.Name, namePasswordCredential.Password);
-				if(!(identity==null))
+				if (identity!=null)
 				{
 					return true;
 				}

@@ -8,10 +8,10 @@ namespace cyteTra.Security.Null
 
 		private string _name;
 	
-		public NullIdentity(int _id, string _name)
+		public NullIdentity(int id, string name)
 		{
-			this._id = _id;
-			this._name = _name;
+			this._id = id;
+			this._name = name;
 		}
 
 		public string AuthenticationType 
